@@ -109,7 +109,7 @@ namespace japwrite
 				}
 				else if (kana == 'し' || kana == 'シ')
 				{
-					if (i < a.Length - 1)
+					if (i < a.Length - 1 && g == 2)
 					{
 						step = 1;
 					}
@@ -154,7 +154,7 @@ namespace japwrite
 				}
 				else if (kana == 'ち' || kana == 'チ')
 				{
-					if (i < a.Length - 1)
+					if (i < a.Length - 1 && g == 2)
 					{
 						step = 1;
 					}
@@ -570,7 +570,7 @@ namespace japwrite
 				}
 				else if (kana == 'じ' || kana == 'ジ')
 				{
-					if (i < a.Length - 1)
+					if (i < a.Length - 1 && g == 2)
 					{
 						step = 1;
 					}
@@ -1162,6 +1162,10 @@ namespace japwrite
 							}
 							break;
 						}
+					}
+					else
+					{
+						returnedRchanged(ref text, "ん", "ン", Changeto);
 					}
 					break;
 				case 'h':
@@ -2047,7 +2051,7 @@ namespace japwrite
 			}
 			else if (Operators.CompareString(text, "2", false) == 0)
 			{
-				result = RCNd(Calltype, "二", "ニ", "", "two");
+				result = RCNd(Calltype, "二", "に", "", "two");
 			}
 			else if (Operators.CompareString(text, "た", false) == 0 || Operators.CompareString(text, "だ", false) == 0)
 			{
@@ -2123,7 +2127,7 @@ namespace japwrite
 			}
 			else if (Operators.CompareString(text, "6", false) == 0)
 			{
-				result = RCNd(Calltype, "六", "ろこ", "", "Six");
+				result = RCNd(Calltype, "六", "ろく", "", "Six");
 			}
 			else if (Operators.CompareString(text, "E", false) == 0)
 			{
@@ -2267,6 +2271,75 @@ namespace japwrite
 				break;
 			}
 			return result;
+		}
+
+		// Learn panel: the letter, its reading, its other form, its plain form and a note
+		public static void changeletter(string letter, ref LinkLabel LinkLabel1, ref LinkLabel LinkLabel2, ref Label noteLN1, ref LinkLabel noteLN2, ref Label statename, ref Label stateother, ref Label lettname, ref Label lettromaji, ref string nl2msgbox)
+		{
+			string hiragana = Changecharacters(letter, 0);
+			string katakana = Changecharacters(letter, 1);
+			string romaji = Changecharacters(letter, 2);
+			string other = "";
+			string note = "...";
+			lettname.Text = letter;
+			lettromaji.Text = romaji;
+			if (Operators.CompareString(letter, hiragana, false) == 0 && Operators.CompareString(letter, katakana, false) != 0)
+			{
+				statename.Text = "hiragana of :";
+				other = katakana;
+			}
+			else if (Operators.CompareString(letter, katakana, false) == 0 && Operators.CompareString(letter, hiragana, false) != 0)
+			{
+				statename.Text = "katakana of :";
+				other = hiragana;
+			}
+			statename.Visible = Strings.Len(other) > 0;
+			LinkLabel1.Visible = statename.Visible;
+			LinkLabel1.Text = other + "(" + romaji + ")";
+			string plain = ButtonCharacters(letter, 1);
+			stateother.Visible = Strings.Len(plain) > 0 && (Operators.CompareString(ButtonCharacters(letter, 2), letter, false) == 0 || Operators.CompareString(ButtonCharacters(letter, 3), letter, false) == 0);
+			LinkLabel2.Visible = stateother.Visible;
+			if (stateother.Visible)
+			{
+				string plainromaji = Changecharacters(plain, 2);
+				LinkLabel2.Text = plain + "(" + plainromaji + ")";
+				if (Operators.CompareString(plainromaji, romaji, false) == 0)
+				{
+					stateother.Text = "normal size :";
+					note = "A small " + plain + " joins the letter before it: き" + hiragana + " is read k" + romaji + ", not ki" + romaji + ".";
+				}
+				else if (Operators.CompareString(ButtonCharacters(letter, 3), letter, false) == 0)
+				{
+					stateother.Text = "without handakuten :";
+					note = "The handakuten ゜ turns " + plainromaji + " into " + romaji + ".";
+				}
+				else
+				{
+					stateother.Text = "without dakuten :";
+					note = "The dakuten ゛ turns " + plainromaji + " into " + romaji + ".";
+				}
+			}
+			switch (letter)
+			{
+			case "は":
+				note = "As a particle (the topic) は is read wa.";
+				break;
+			case "へ":
+				note = "As a particle (the direction) へ is read e.";
+				break;
+			case "を":
+				note = "を is read o; it is only used as a particle (the object).";
+				break;
+			case "っ":
+			case "ッ":
+				note = "A small " + letter + " doubles the next consonant: がっこう is read gakkou.";
+				break;
+			case "ー":
+				note = "ー lengthens the vowel before it: コーヒー is read koohii.";
+				break;
+			}
+			noteLN1.Text = note;
+			nl2msgbox = letter + "\r\n\r\nhiragana : " + hiragana + "\r\nkatakana : " + katakana + "\r\nromaji : " + romaji + "\r\n\r\n" + note;
 		}
 
 		// TrueFalse Switch

@@ -1,6 +1,5 @@
 namespace japwrite
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class Form1 : System.Windows.Forms.Form
     {
         [System.Diagnostics.DebuggerStepThrough]
@@ -153,6 +152,7 @@ namespace japwrite
             // TextBox1
             // 
             TextBox1.ContextMenuStrip = textmenu;
+            TextBox1.ContextMenu = null; // Mono gives a TextBox a menu of its own, which would hide textmenu
             TextBox1.Font = new System.Drawing.Font("MS Gothic", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             TextBox1.HideSelection = false;
             TextBox1.Location = new System.Drawing.Point(9, 10);

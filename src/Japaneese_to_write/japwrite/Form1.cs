@@ -73,7 +73,7 @@ namespace japwrite
 		private void textmenu_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
 		{
 			i = 0;
-			int num = checked(textmenu.Items.Count - 1);
+			int num = checked(textmenu.Items.Count - 2);
 			while (i <= num)
 			{
 				if (Operators.CompareString(e.ClickedItem.Text, textmenu.Items[i].Text, false) == 0)
@@ -180,6 +180,55 @@ namespace japwrite
 			TextBox1.Text = Strings.Left(TextBox1.Text, selectionStart) + e.ClickedItem.Text + Strings.Right(TextBox1.Text, checked(Strings.Len(TextBox1.Text) - selectionStart));
 			TextBox1.SelectionStart = checked(selectionStart + Strings.Len(e.ClickedItem.Text));
 			TextBox1.ScrollToCaret();
+		}
+
+		public Button CharBtnNum(int n)
+		{
+			return (Button)Controls.Find("Button" + n, true)[0];
+		}
+
+		public void form1_ToolTipString()
+		{
+			int n = 1;
+			while (n <= 51)
+			{
+				Button key = CharBtnNum(n);
+				ToolTip1.SetToolTip(key, Form1_functions.Changecharacters(key.Text, 2));
+				n = checked(n + 1);
+			}
+		}
+
+		// The copied-text history: WordsUsed[1] to WordsUsed[99], the oldest first, listed in textmenu above TOOLS.
+		public void WordsUsedAdd(string word, int mode)
+		{
+			int count = 0;
+			while (count < 99 && WordsUsed[checked(count + 1)] != null)
+			{
+				count = checked(count + 1);
+			}
+			if (mode == 1)
+			{
+				WordsUsed = new string[100];
+				count = 0;
+			}
+			if (mode == 0 && Strings.Len(word) > 0)
+			{
+				if (count == 99)
+				{
+					Array.Copy(WordsUsed, 2, WordsUsed, 1, 98);
+					count = 98;
+				}
+				count = checked(count + 1);
+				WordsUsed[count] = word;
+			}
+			textmenu.Items.Clear();
+			int n = 1;
+			while (n <= count)
+			{
+				textmenu.Items.Add(WordsUsed[n]);
+				n = checked(n + 1);
+			}
+			textmenu.Items.Add(MenuToolArray);
 		}
 
 		[DebuggerStepThrough]

@@ -6,7 +6,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace japwrite
 {
-	[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 	public partial class Form1 : System.Windows.Forms.Form
 	{
 		internal virtual TextBox TextBox1
