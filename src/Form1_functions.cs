@@ -2297,7 +2297,8 @@ namespace japwrite
 			LinkLabel1.Visible = statename.Visible;
 			LinkLabel1.Text = other + "(" + romaji + ")";
 			string plain = ButtonCharacters(letter, 1);
-			stateother.Visible = Strings.Len(plain) > 0 && (Operators.CompareString(ButtonCharacters(letter, 2), letter, false) == 0 || Operators.CompareString(ButtonCharacters(letter, 3), letter, false) == 0);
+			bool handakuten = Operators.CompareString(ButtonCharacters(letter, 3), letter, false) == 0;
+			stateother.Visible = Strings.Len(plain) > 0 && (handakuten || Operators.CompareString(ButtonCharacters(letter, 2), letter, false) == 0);
 			LinkLabel2.Visible = stateother.Visible;
 			if (stateother.Visible)
 			{
@@ -2308,7 +2309,7 @@ namespace japwrite
 					stateother.Text = "normal size :";
 					note = "A small " + plain + " joins the letter before it: き" + hiragana + " is read k" + romaji + ", not ki" + romaji + ".";
 				}
-				else if (Operators.CompareString(ButtonCharacters(letter, 3), letter, false) == 0)
+				else if (handakuten)
 				{
 					stateother.Text = "without handakuten :";
 					note = "The handakuten ゜ turns " + plainromaji + " into " + romaji + ".";
