@@ -42,5 +42,15 @@ namespace japwrite.Tests
 		{
 			Raise(key, "OnMouseUp", new MouseEventArgs(button, 1, 5, 5, 0));
 		}
+
+		internal static string[] ItemTexts(ToolStrip strip)
+		{
+			string[] texts = new string[strip.Items.Count];
+			for (int n = 0; n < texts.Length; n++)
+			{
+				texts[n] = strip.Items[n].Text;
+			}
+			return texts;
+		}
 	}
 }

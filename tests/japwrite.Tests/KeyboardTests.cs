@@ -117,15 +117,5 @@ namespace japwrite.Tests
 			}
 			return variants;
 		}
-
-		internal static string[] ItemTexts(ToolStrip strip)
-		{
-			string[] texts = new string[strip.Items.Count];
-			for (int n = 0; n < texts.Length; n++)
-			{
-				texts[n] = strip.Items[n].Text;
-			}
-			return texts;
-		}
 	}
 }

@@ -22,7 +22,7 @@ namespace japwrite.Tests
 			form.CPY_btn.PerformClick();
 			form.TextBox1.Text = "ねこ";
 			form.CPY_btn.PerformClick();
-			Assert.Equal(new[] { "さくら", "ねこ", "TOOLS" }, KeyboardTests.ItemTexts(form.textmenu));
+			Assert.Equal(new[] { "さくら", "ねこ", "TOOLS" }, ItemTexts(form.textmenu));
 			ClickItem(form.textmenu, form.textmenu.Items[0]);
 			Assert.Equal("さくら", form.TextBox1.Text);
 			ClickItem(form.textmenu, form.MenuToolArray);
@@ -38,7 +38,7 @@ namespace japwrite.Tests
 			form.TextBox1.Text = "しゃしん";
 			form.TextBox1.Select(2, 2);
 			form.CPY_btn.PerformClick();
-			Assert.Equal(new[] { "しん", "TOOLS" }, KeyboardTests.ItemTexts(form.textmenu));
+			Assert.Equal(new[] { "しん", "TOOLS" }, ItemTexts(form.textmenu));
 		}
 
 		[Fact]
@@ -47,10 +47,10 @@ namespace japwrite.Tests
 			form.TextBox1.Text = "いぬ";
 			form.CPY_btn.PerformClick();
 			Raise(form.MenuToolArray, "OnDropDownItemClicked", new ToolStripItemClickedEventArgs(form.MenuToolArray.DropDownItems[0]));
-			Assert.Equal(new[] { "TOOLS" }, KeyboardTests.ItemTexts(form.textmenu));
+			Assert.Equal(new[] { "TOOLS" }, ItemTexts(form.textmenu));
 			form.TextBox1.Clear();
 			form.CPY_btn.PerformClick();
-			Assert.Equal(new[] { "TOOLS" }, KeyboardTests.ItemTexts(form.textmenu));
+			Assert.Equal(new[] { "TOOLS" }, ItemTexts(form.textmenu));
 		}
 
 		[Fact]
