@@ -255,6 +255,7 @@ namespace japwrite
 					case 'ぜ':
 					case 'ぞ':
 					case 'ザ':
+					case 'ズ':
 					case 'ゼ':
 					case 'ゾ':
 						returnedchange(ref text, 'っ', 'ッ', "z", g);
@@ -790,6 +791,7 @@ namespace japwrite
 		public static string ChangeFromRomaji(string a, bool Changeto = true)
 		{
 			string result;
+			a = Strings.LCase(a);
 			string text = "";
 			int startIndex = 0;
 			int lastIndex = a.Length - 1;
@@ -846,7 +848,7 @@ namespace japwrite
 							switch (next)
 							{
 							case 'k':
-								if (Operators.CompareString(Conversions.ToString(a[i + 1]), "a", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "i", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "u", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "e", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "o", false) == 0)
+								if (i < a.Length - 1 && (Operators.CompareString(Conversions.ToString(a[i + 1]), "a", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "i", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "u", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "e", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "o", false) == 0))
 								{
 									returnedRchanged(ref text, "っ", "ッ", Changeto);
 									i--;
@@ -869,6 +871,7 @@ namespace japwrite
 										{
 											if (after != 'o')
 											{
+												text += Conversions.ToString(ch);
 												i--;
 											}
 											else
@@ -923,7 +926,7 @@ namespace japwrite
 							switch (next)
 							{
 							case 's':
-								if (Operators.CompareString(Conversions.ToString(a[i + 1]), "a", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "i", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "u", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "e", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "o", false) == 0)
+								if (i < a.Length - 1 && (Operators.CompareString(Conversions.ToString(a[i + 1]), "a", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "i", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "u", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "e", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "o", false) == 0))
 								{
 									returnedRchanged(ref text, "っ", "ッ", Changeto);
 									i--;
@@ -993,7 +996,7 @@ namespace japwrite
 							returnedRchanged(ref text, "つ", "ツ", Changeto);
 							break;
 						case 's':
-							if (Operators.CompareString(Conversions.ToString(a[i + 1]), "u", false) == 0)
+							if (i < a.Length - 1 && Operators.CompareString(Conversions.ToString(a[i + 1]), "u", false) == 0)
 							{
 								returnedRchanged(ref text, "つ", "ツ", Changeto);
 								i++;
@@ -1016,7 +1019,7 @@ namespace japwrite
 							case 'c':
 							case 't':
 							{
-								if (Operators.CompareString(Conversions.ToString(a[i + 1]), "a", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "h", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "u", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "e", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "o", false) == 0)
+								if (i < a.Length - 1 && (Operators.CompareString(Conversions.ToString(a[i + 1]), "a", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "h", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "u", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "e", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "o", false) == 0))
 								{
 									returnedRchanged(ref text, "っ", "ッ", Changeto);
 									i--;
@@ -1047,7 +1050,7 @@ namespace japwrite
 						case 'h':
 						{
 							i++;
-							char after = a[i];
+							char after = (i < a.Length) ? a[i] : ' ';
 							if (after != 'a')
 							{
 								if (after != 'i')
@@ -1081,7 +1084,7 @@ namespace japwrite
 							switch (next)
 							{
 							case 'c':
-								if (Operators.CompareString(Conversions.ToString(a[i + 1]), "a", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "h", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "u", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "e", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "o", false) == 0)
+								if (i < a.Length - 1 && (Operators.CompareString(Conversions.ToString(a[i + 1]), "a", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "h", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "u", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "e", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "o", false) == 0))
 								{
 									returnedRchanged(ref text, "っ", "ッ", Changeto);
 									i--;
@@ -1154,6 +1157,11 @@ namespace japwrite
 										returnedRchanged(ref text, "にゃ", "ニャ", Changeto);
 									}
 								}
+								else
+								{
+									returnedRchanged(ref text, "ん", "ン", Changeto);
+									i--;
+								}
 							}
 							else
 							{
@@ -1194,7 +1202,7 @@ namespace japwrite
 							switch (next)
 							{
 							case 'h':
-								if (Operators.CompareString(Conversions.ToString(a[i + 1]), "y", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "a", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "i", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "u", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "e", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "o", false) == 0)
+								if (i < a.Length - 1 && (Operators.CompareString(Conversions.ToString(a[i + 1]), "y", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "a", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "i", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "u", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "e", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "o", false) == 0))
 								{
 									returnedRchanged(ref text, "っ", "ッ", Changeto);
 									i--;
@@ -1299,7 +1307,7 @@ namespace japwrite
 							switch (next)
 							{
 							case 'm':
-								if (Operators.CompareString(Conversions.ToString(a[i + 1]), "a", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "i", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "u", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "e", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "o", false) == 0)
+								if (i < a.Length - 1 && (Operators.CompareString(Conversions.ToString(a[i + 1]), "a", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "i", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "u", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "e", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "o", false) == 0))
 								{
 									returnedRchanged(ref text, "っ", "ッ", Changeto);
 									i--;
@@ -1378,7 +1386,7 @@ namespace japwrite
 							switch (next)
 							{
 							case 'r':
-								if (Operators.CompareString(Conversions.ToString(a[i + 1]), "y", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "a", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "i", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "u", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "e", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "o", false) == 0)
+								if (i < a.Length - 1 && (Operators.CompareString(Conversions.ToString(a[i + 1]), "y", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "a", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "i", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "u", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "e", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "o", false) == 0))
 								{
 									returnedRchanged(ref text, "っ", "ッ", Changeto);
 									i--;
@@ -1509,7 +1517,7 @@ namespace japwrite
 							switch (next)
 							{
 							case 'g':
-								if (Operators.CompareString(Conversions.ToString(a[i + 1]), "y", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "a", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "i", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "u", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "e", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "o", false) == 0)
+								if (i < a.Length - 1 && (Operators.CompareString(Conversions.ToString(a[i + 1]), "y", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "a", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "i", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "u", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "e", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "o", false) == 0))
 								{
 									returnedRchanged(ref text, "っ", "ッ", Changeto);
 									i--;
@@ -1587,7 +1595,7 @@ namespace japwrite
 							switch (next)
 							{
 							case 'z':
-								if (Operators.CompareString(Conversions.ToString(a[i + 1]), "a", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "i", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "u", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "e", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "o", false) == 0)
+								if (i < a.Length - 1 && (Operators.CompareString(Conversions.ToString(a[i + 1]), "a", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "i", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "u", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "e", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "o", false) == 0))
 								{
 									returnedRchanged(ref text, "っ", "ッ", Changeto);
 									i--;
@@ -1630,7 +1638,7 @@ namespace japwrite
 							switch (next)
 							{
 							case 'j':
-								if (Operators.CompareString(Conversions.ToString(a[i + 1]), "a", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "i", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "u", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "e", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "o", false) == 0)
+								if (i < a.Length - 1 && (Operators.CompareString(Conversions.ToString(a[i + 1]), "a", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "i", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "u", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "e", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "o", false) == 0))
 								{
 									returnedRchanged(ref text, "っ", "ッ", Changeto);
 									i--;
@@ -1676,7 +1684,7 @@ namespace japwrite
 							switch (next)
 							{
 							case 'd':
-								if (Operators.CompareString(Conversions.ToString(a[i + 1]), "y", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "a", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "i", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "u", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "e", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "o", false) == 0)
+								if (i < a.Length - 1 && (Operators.CompareString(Conversions.ToString(a[i + 1]), "y", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "a", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "i", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "u", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "e", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "o", false) == 0))
 								{
 									returnedRchanged(ref text, "っ", "ッ", Changeto);
 									i--;
@@ -1754,7 +1762,7 @@ namespace japwrite
 							switch (next)
 							{
 							case 'b':
-								if (Operators.CompareString(Conversions.ToString(a[i + 1]), "y", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "a", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "i", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "u", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "e", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "o", false) == 0)
+								if (i < a.Length - 1 && (Operators.CompareString(Conversions.ToString(a[i + 1]), "y", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "a", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "i", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "u", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "e", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "o", false) == 0))
 								{
 									returnedRchanged(ref text, "っ", "ッ", Changeto);
 									i--;
@@ -1832,7 +1840,7 @@ namespace japwrite
 							switch (next)
 							{
 							case 'p':
-								if (Operators.CompareString(Conversions.ToString(a[i + 1]), "y", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "a", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "i", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "u", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "e", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "o", false) == 0)
+								if (i < a.Length - 1 && (Operators.CompareString(Conversions.ToString(a[i + 1]), "y", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "a", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "i", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "u", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "e", false) == 0 || Operators.CompareString(Conversions.ToString(a[i + 1]), "o", false) == 0))
 								{
 									returnedRchanged(ref text, "っ", "ッ", Changeto);
 									i--;

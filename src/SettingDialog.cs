@@ -116,6 +116,7 @@ namespace japwrite
 			OK_Button.Size = new System.Drawing.Size(75, 23);
 			OK_Button.TabIndex = 7;
 			OK_Button.Text = "OK";
+			OK_Button.DialogResult = System.Windows.Forms.DialogResult.OK;
 			OK_Button.Click += new System.EventHandler(OK_Button_Click);
 			// 
 			// Cancel_Button
@@ -147,6 +148,7 @@ namespace japwrite
 			Name = "SettingDialog";
 			ShowInTaskbar = false;
 			Text = "SETTING";
+			FormClosing += new System.Windows.Forms.FormClosingEventHandler(SettingDialog_FormClosing);
 			this.ResumeLayout(false);
 		}
 
@@ -188,10 +190,18 @@ namespace japwrite
 
 		private void Cancel_Button_Click(object sender, EventArgs e)
 		{
-			MySettings.Default.Reload();
-			MyApplication.SetMySettings();
-			ReadBindings();
 			Close();
+		}
+
+		// Cancel and the title bar's close box both leave without OK: the colours go back to the saved ones.
+		private void SettingDialog_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			if (DialogResult != DialogResult.OK)
+			{
+				MySettings.Default.Reload();
+				MyApplication.SetMySettings();
+				ReadBindings();
+			}
 		}
 	}
 }

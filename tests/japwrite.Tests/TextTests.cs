@@ -6,11 +6,16 @@ namespace japwrite.Tests
 	public class TextTests : FormTest
 	{
 		[Fact]
-		public void SpaceAppendsAndClearEmpties()
+		public void SpaceGoesInAtTheCaretAndClearEmpties()
 		{
 			form.TextBox1.Text = "ねこ";
+			form.TextBox1.SelectionStart = 2;
 			form.spaceBTN.PerformClick();
 			Assert.Equal("ねこ ", form.TextBox1.Text);
+			form.TextBox1.SelectionStart = 1;
+			form.spaceBTN.PerformClick();
+			MouseUp(form.Button1, MouseButtons.Left);
+			Assert.Equal("ね あこ ", form.TextBox1.Text);
 			form.CLR_btn.PerformClick();
 			Assert.Equal("", form.TextBox1.Text);
 		}
@@ -103,6 +108,14 @@ namespace japwrite.Tests
 			Assert.Equal("gakkou", Form1_functions.Changecharacters("がっこう", 2));
 			Assert.Equal("キャ", Form1_functions.ChangeFromRomaji("kya", false));
 			Assert.Equal("kya", Form1_functions.Changecharacters("きゃ", 2));
+		}
+
+		[Fact]
+		public void RomajiEndingInADoubledConsonantTsOrChConvertsWithoutAnError()
+		{
+			Assert.Equal("がk", Form1_functions.ChangeFromRomaji("gakk", true));
+			Assert.Equal("マt", Form1_functions.ChangeFromRomaji("mats", false));
+			Assert.Equal("かc", Form1_functions.ChangeFromRomaji("kach", true));
 		}
 
 		[Fact]

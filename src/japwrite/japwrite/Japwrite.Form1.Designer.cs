@@ -536,6 +536,7 @@ namespace japwrite
                     }
 
                     kast_button.Text = "カタカナ katakan&a";
+                    Button51.Text = "ー";
                 }
 
                 if (stare == 0)
@@ -979,8 +980,10 @@ namespace japwrite
         }
         private void spacebtn_Click(object sender, global::System.EventArgs e)
         {
-            TextBox1.Text += " ";
+            int selectionStart = TextBox1.SelectionStart;
+            TextBox1.Text = Microsoft.VisualBasic.Strings.Left(TextBox1.Text, selectionStart) + " " + Microsoft.VisualBasic.Strings.Right(TextBox1.Text, TextBox1.Text.Length - selectionStart);
             TextBox1.Focus();
+            TextBox1.SelectionStart = selectionStart + 1;
         }
         private void TxtToromaji_Click(object sender, global::System.EventArgs e)
         {
