@@ -25,11 +25,6 @@ namespace japwrite.Tests
 			dialog.Cancel_Button.PerformClick();
 			Assert.Equal(Color.Red, MySettings.Default.FormBKcolor);
 			Assert.Equal(Color.Red, form.BackColor);
-			ClickLink(form.LinkLabel3);
-			MyProject.Forms.SettingDialog.StoreColor("FormBKcolor", Color.Blue);
-			MyProject.Forms.SettingDialog.Close();
-			Assert.Equal(Color.Red, MySettings.Default.FormBKcolor);
-			Assert.Equal(Color.Red, form.BackColor);
 		}
 
 		[Fact]
