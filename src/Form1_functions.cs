@@ -889,6 +889,11 @@ namespace japwrite
 										returnedRchanged(ref text, "きゃ", "キャ", Changeto);
 									}
 								}
+								else
+								{
+									text += Conversions.ToString(ch);
+									i--;
+								}
 								break;
 							}
 							default:
@@ -898,6 +903,10 @@ namespace japwrite
 							}
 							break;
 						}
+					}
+					else
+					{
+						text += Conversions.ToString(ch);
 					}
 					break;
 				case 's':
@@ -971,6 +980,11 @@ namespace japwrite
 										returnedRchanged(ref text, "しゃ", "シャ", Changeto);
 									}
 								}
+								else
+								{
+									text += Conversions.ToString(ch);
+									i--;
+								}
 								break;
 							}
 							default:
@@ -980,6 +994,10 @@ namespace japwrite
 							}
 							break;
 						}
+					}
+					else
+					{
+						text += Conversions.ToString(ch);
 					}
 					break;
 				case 't':
@@ -1038,6 +1056,10 @@ namespace japwrite
 							}
 							break;
 						}
+					}
+					else
+					{
+						text += Conversions.ToString(ch);
 					}
 					break;
 				case 'c':
@@ -1102,6 +1124,10 @@ namespace japwrite
 							}
 							break;
 						}
+					}
+					else
+					{
+						text += Conversions.ToString(ch);
 					}
 					break;
 				case 'n':
@@ -1242,6 +1268,11 @@ namespace japwrite
 										returnedRchanged(ref text, "ひゃ", "ヒャ", Changeto);
 									}
 								}
+								else
+								{
+									text += Conversions.ToString(ch);
+									i--;
+								}
 								break;
 							default:
 								text += Conversions.ToString(ch);
@@ -1250,6 +1281,10 @@ namespace japwrite
 							}
 							break;
 						}
+					}
+					else
+					{
+						text += Conversions.ToString(ch);
 					}
 					break;
 				case 'f':
@@ -1279,6 +1314,10 @@ namespace japwrite
 							i--;
 							break;
 						}
+					}
+					else
+					{
+						text += Conversions.ToString(ch);
 					}
 					break;
 				case 'm':
@@ -1348,6 +1387,11 @@ namespace japwrite
 										returnedRchanged(ref text, "みゃ", "ミャ", Changeto);
 									}
 								}
+								else
+								{
+									text += Conversions.ToString(ch);
+									i--;
+								}
 								break;
 							}
 							default:
@@ -1357,6 +1401,10 @@ namespace japwrite
 							}
 							break;
 						}
+					}
+					else
+					{
+						text += Conversions.ToString(ch);
 					}
 					break;
 				case 'l':
@@ -1427,6 +1475,11 @@ namespace japwrite
 										returnedRchanged(ref text, "りゃ", "リャ", Changeto);
 									}
 								}
+								else
+								{
+									text += Conversions.ToString(ch);
+									i--;
+								}
 								break;
 							}
 							default:
@@ -1436,6 +1489,10 @@ namespace japwrite
 							}
 							break;
 						}
+					}
+					else
+					{
+						text += Conversions.ToString(ch);
 					}
 					break;
 				case 'y':
@@ -1467,6 +1524,10 @@ namespace japwrite
 							returnedRchanged(ref text, "や", "ヤ", Changeto);
 						}
 					}
+					else
+					{
+						text += Conversions.ToString(ch);
+					}
 					break;
 				case 'w':
 					if (i < a.Length - 1)
@@ -1489,6 +1550,10 @@ namespace japwrite
 						{
 							returnedRchanged(ref text, "わ", "ワ", Changeto);
 						}
+					}
+					else
+					{
+						text += Conversions.ToString(ch);
 					}
 					break;
 				case 'g':
@@ -1558,6 +1623,11 @@ namespace japwrite
 										returnedRchanged(ref text, "ぎゃ", "ギャ", Changeto);
 									}
 								}
+								else
+								{
+									text += Conversions.ToString(ch);
+									i--;
+								}
 								break;
 							}
 							default:
@@ -1567,6 +1637,10 @@ namespace japwrite
 							}
 							break;
 						}
+					}
+					else
+					{
+						text += Conversions.ToString(ch);
 					}
 					break;
 				case 'z':
@@ -1614,6 +1688,10 @@ namespace japwrite
 							break;
 						}
 					}
+					else
+					{
+						text += Conversions.ToString(ch);
+					}
 					break;
 				case 'j':
 					if (i < a.Length - 1)
@@ -1656,6 +1734,10 @@ namespace japwrite
 							}
 							break;
 						}
+					}
+					else
+					{
+						text += Conversions.ToString(ch);
 					}
 					break;
 				case 'd':
@@ -1725,6 +1807,11 @@ namespace japwrite
 										returnedRchanged(ref text, "ぢゃ", "ヂャ", Changeto);
 									}
 								}
+								else
+								{
+									text += Conversions.ToString(ch);
+									i--;
+								}
 								break;
 							}
 							default:
@@ -1734,6 +1821,10 @@ namespace japwrite
 							}
 							break;
 						}
+					}
+					else
+					{
+						text += Conversions.ToString(ch);
 					}
 					break;
 				case 'b':
@@ -1803,6 +1894,11 @@ namespace japwrite
 										returnedRchanged(ref text, "びゃ", "ビャ", Changeto);
 									}
 								}
+								else
+								{
+									text += Conversions.ToString(ch);
+									i--;
+								}
 								break;
 							}
 							default:
@@ -1812,6 +1908,10 @@ namespace japwrite
 							}
 							break;
 						}
+					}
+					else
+					{
+						text += Conversions.ToString(ch);
 					}
 					break;
 				case 'p':
@@ -1881,6 +1981,11 @@ namespace japwrite
 										returnedRchanged(ref text, "ぴゃ", "ピャ", Changeto);
 									}
 								}
+								else
+								{
+									text += Conversions.ToString(ch);
+									i--;
+								}
 								break;
 							}
 							default:
@@ -1890,6 +1995,10 @@ namespace japwrite
 							}
 							break;
 						}
+					}
+					else
+					{
+						text += Conversions.ToString(ch);
 					}
 					break;
 				case '-':

@@ -113,9 +113,9 @@ namespace japwrite.Tests
 		[Fact]
 		public void RomajiEndingInADoubledConsonantTsOrChConvertsWithoutAnError()
 		{
-			Assert.Equal("がk", Form1_functions.ChangeFromRomaji("gakk", true));
-			Assert.Equal("マt", Form1_functions.ChangeFromRomaji("mats", false));
-			Assert.Equal("かc", Form1_functions.ChangeFromRomaji("kach", true));
+			Assert.Equal("がkk", Form1_functions.ChangeFromRomaji("gakk", true));
+			Assert.Equal("マts", Form1_functions.ChangeFromRomaji("mats", false));
+			Assert.Equal("かch", Form1_functions.ChangeFromRomaji("kach", true));
 		}
 
 		[Fact]
