@@ -407,9 +407,8 @@ namespace japwrite
                 }
             }
         }
-        public object changekatastate(int stare)
+        public object changekatastate(int state)
         {
-            object result = null;
             global::System.Drawing.Color dakutenCharColor = MySettingsProperty.Settings.DakutenCharColor;
             global::System.Drawing.Color hanCharColor = MySettingsProperty.Settings.HanCharColor;
             global::System.Drawing.Color smallCharColor = MySettingsProperty.Settings.SmallCharColor;
@@ -425,7 +424,7 @@ namespace japwrite
                 while (i <= 51);
                 DakutenTypeChanger.Visible = true;
                 SmallTypeChanger.Visible = true;
-                if (stare == 1)
+                if (state == 1)
                 {
                     Button1.Text = "ア";
                     Button2.Text = "イ";
@@ -539,7 +538,7 @@ namespace japwrite
                     Button51.Text = "ー";
                 }
 
-                if (stare == 0)
+                if (state == 0)
                 {
                     Button1.Text = "あ";
                     Button2.Text = "い";
@@ -654,7 +653,7 @@ namespace japwrite
                     Button51.Text = "ー";
                 }
 
-                if (stare == 2)
+                if (state == 2)
                 {
                     DakutenTypeChanger.Visible = false;
                     SmallTypeChanger.Visible = false;
@@ -714,7 +713,7 @@ namespace japwrite
 
                 DakutenTypeChanger.ForeColor = global::System.Drawing.Color.Black;
                 SmallTypeChanger.ForeColor = global::System.Drawing.Color.Black;
-                if (stare < 2)
+                if (state < 2)
                 {
                     if (dashtype == 1)
                     {
@@ -782,7 +781,7 @@ namespace japwrite
                     }
                 }
 
-                return result;
+                return null;
             }
         }
         private void Form1_FormClosing(object sender, global::System.Windows.Forms.FormClosingEventArgs e)
@@ -793,16 +792,13 @@ namespace japwrite
         }
         public void Form1_Load(object sender, global::System.EventArgs e)
         {
-            checked
-            {
-                showhideLTvar = MySettingsProperty.Settings.showhideLTsetting;
-                ShowHideLearnSUB();
-                katastate = 0;
-                dashtype = 0;
-                changekatastate(katastate);
-                form1_ToolTipString();
-                WordsUsedAdd("", 0);
-            }
+            showhideLTvar = MySettingsProperty.Settings.showhideLTsetting;
+            ShowHideLearnSUB();
+            katastate = 0;
+            dashtype = 0;
+            changekatastate(katastate);
+            form1_ToolTipString();
+            WordsUsedAdd("", 0);
         }
         private void Button1_MouseUp(object sender, global::System.Windows.Forms.MouseEventArgs e)
         {
@@ -812,28 +808,13 @@ namespace japwrite
                 {
                     int selectionStart = TextBox1.SelectionStart;
                     TextBox1.Select();
-                    global::System.Windows.Forms.TextBox textBox = TextBox1;
-                    string left = Microsoft.VisualBasic.Strings.Left(TextBox1.Text, selectionStart);
-                    object sender2 = sender;
-                    string name = "text";
-                    object[] arguments = new object[1]
-                    {
-                    0
-                    };
-                    textBox.Text = Conversions.ToString(Operators.AddObject(Operators.AddObject(left, NewLateBinding.LateGet(sender2, null, name, arguments, null, null, null)), Microsoft.VisualBasic.Strings.Right(TextBox1.Text, TextBox1.Text.Length - selectionStart)));
+                    TextBox1.Text = Conversions.ToString(Operators.AddObject(Operators.AddObject(Microsoft.VisualBasic.Strings.Left(TextBox1.Text, selectionStart), NewLateBinding.LateGet(sender, null, "text", new object[] { 0 }, null, null, null)), Microsoft.VisualBasic.Strings.Right(TextBox1.Text, TextBox1.Text.Length - selectionStart)));
                     TextBox1.SelectionStart = selectionStart + 1;
                     TextBox1.ScrollToCaret();
                     return;
                 }
 
-                Form1 form = this;
-                object sender3 = sender;
-                string name2 = "text";
-                object[] arguments2 = new object[1]
-                {
-                0
-                };
-                form.ButtonCharMenuREFILL(Conversions.ToString(NewLateBinding.LateGet(sender3, null, name2, arguments2, null, null, null)));
+                ButtonCharMenuREFILL(Conversions.ToString(NewLateBinding.LateGet(sender, null, "text", new object[] { 0 }, null, null, null)));
                 ButtonCharMenu.Show((global::System.Windows.Forms.Control)sender, new global::System.Drawing.Point(5, 10));
             }
         }
@@ -849,24 +830,23 @@ namespace japwrite
         }
         private void LearnFormTimer_Tick(object sender, global::System.EventArgs e)
         {
-            string reference = learnformChar;
-            global::System.Windows.Forms.LinkLabel reference2 = LinkLabel1;
-            global::System.Windows.Forms.LinkLabel reference3 = LinkLabel2;
-            global::System.Windows.Forms.Label reference4 = noteLN1;
-            global::System.Windows.Forms.LinkLabel reference5 = noteLN2;
-            global::System.Windows.Forms.Label reference6 = statename;
-            global::System.Windows.Forms.Label reference7 = stateother;
-            global::System.Windows.Forms.Label reference8 = lettname;
-            global::System.Windows.Forms.Label reference9 = lettromaji;
-            Form1_functions.changeletter(reference, ref reference2, ref reference3, ref reference4, ref reference5, ref reference6, ref reference7, ref reference8, ref reference9, ref nl2msgbox);
-            lettromaji = reference9;
-            lettname = reference8;
-            stateother = reference7;
-            statename = reference6;
-            noteLN2 = reference5;
-            noteLN1 = reference4;
-            LinkLabel2 = reference3;
-            LinkLabel1 = reference2;
+            global::System.Windows.Forms.LinkLabel linkLabel1 = LinkLabel1;
+            global::System.Windows.Forms.LinkLabel linkLabel2 = LinkLabel2;
+            global::System.Windows.Forms.Label noteLine1 = noteLN1;
+            global::System.Windows.Forms.LinkLabel noteLine2 = noteLN2;
+            global::System.Windows.Forms.Label stateName = statename;
+            global::System.Windows.Forms.Label stateOther = stateother;
+            global::System.Windows.Forms.Label letterName = lettname;
+            global::System.Windows.Forms.Label letterRomaji = lettromaji;
+            Form1_functions.changeletter(learnformChar, ref linkLabel1, ref linkLabel2, ref noteLine1, ref noteLine2, ref stateName, ref stateOther, ref letterName, ref letterRomaji, ref nl2msgbox);
+            lettromaji = letterRomaji;
+            lettname = letterName;
+            stateother = stateOther;
+            statename = stateName;
+            noteLN2 = noteLine2;
+            noteLN1 = noteLine1;
+            LinkLabel2 = linkLabel2;
+            LinkLabel1 = linkLabel1;
             LearnFormTimer.Enabled = false;
         }
         public void ButtonCharMenuREFILL(string BtnChr)
@@ -898,26 +878,23 @@ namespace japwrite
         }
         private void DakutenTypeChanger_Click(object sender, global::System.EventArgs e)
         {
-            checked
+            if (dashtype == 2)
             {
-                if (dashtype == 2)
-                {
-                    dashtype = 0;
-                    DakutenTypeChanger.Text = "Norm";
-                }
-                else if (dashtype == 0)
-                {
-                    dashtype = 1;
-                    DakutenTypeChanger.Text = "゛dak";
-                }
-                else if (dashtype == 1)
-                {
-                    dashtype = 2;
-                    DakutenTypeChanger.Text = "゜han";
-                }
-
-                changekatastate(katastate);
+                dashtype = 0;
+                DakutenTypeChanger.Text = "Norm";
             }
+            else if (dashtype == 0)
+            {
+                dashtype = 1;
+                DakutenTypeChanger.Text = "゛dak";
+            }
+            else if (dashtype == 1)
+            {
+                dashtype = 2;
+                DakutenTypeChanger.Text = "゜han";
+            }
+
+            changekatastate(katastate);
         }
         private void SmallTypeChanger_Click(object sender, global::System.EventArgs e)
         {
@@ -936,23 +913,20 @@ namespace japwrite
         }
         private void kast_button_Click(object sender, global::System.EventArgs e)
         {
-            checked
+            if (katastate == 2)
             {
-                if (katastate == 2)
-                {
-                    katastate = 0;
-                }
-                else if (katastate == 0)
-                {
-                    katastate = 1;
-                }
-                else if (katastate == 1)
-                {
-                    katastate = 2;
-                }
-
-                changekatastate(katastate);
+                katastate = 0;
             }
+            else if (katastate == 0)
+            {
+                katastate = 1;
+            }
+            else if (katastate == 1)
+            {
+                katastate = 2;
+            }
+
+            changekatastate(katastate);
         }
         private void CPY_btn_Click(object sender, global::System.EventArgs e)
         {
@@ -961,9 +935,8 @@ namespace japwrite
                 if (TextBox1.SelectedText.Length < 1)
                 {
                     TextBox1.SelectAll();
-                    int num = 1;
                     int length = TextBox1.Text.Length;
-                    i = num;
+                    i = 1;
                     while (i <= length)
                     {
                         i++;
@@ -991,19 +964,16 @@ namespace japwrite
         }
         private void TextBox1_KeyDown(object sender, global::System.Windows.Forms.KeyEventArgs e)
         {
-            checked
+            if (e.KeyCode == global::System.Windows.Forms.Keys.F7)
             {
-                if (e.KeyCode == global::System.Windows.Forms.Keys.F7)
-                {
-                    katastate = 1;
-                    changekatastate(1);
-                }
+                katastate = 1;
+                changekatastate(1);
+            }
 
-                if (e.KeyCode == global::System.Windows.Forms.Keys.F6)
-                {
-                    katastate = 0;
-                    changekatastate(0);
-                }
+            if (e.KeyCode == global::System.Windows.Forms.Keys.F6)
+            {
+                katastate = 0;
+                changekatastate(0);
             }
         }
         private void noteLN2_LinkClicked(object sender, global::System.Windows.Forms.LinkLabelLinkClickedEventArgs e)

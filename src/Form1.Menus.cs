@@ -10,38 +10,38 @@ namespace japwrite
 	{
 		private void LinkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
 		{
-			int num = 1;
+			int letterLength = 1;
 			string text = Conversions.ToString(NewLateBinding.LateGet(sender, null, "text", new object[0], null, null, null));
-			int num3 = checked(text.Length - 1);
+			int lastIndex = checked(text.Length - 1);
 			i = 1;
-			while (i <= num3)
+			while (i <= lastIndex)
 			{
 				if (Operators.CompareString(Conversions.ToString(text[i]), "(", false) != 0)
 				{
-					num = checked(num + 1);
+					letterLength = checked(letterLength + 1);
 					i = checked(i + 1);
 					continue;
 				}
 				break;
 			}
-			string changeletter = Strings.Left(text, num);
-			LinkLabel linkLabel = LinkLabel1;
+			string letter = Strings.Left(text, letterLength);
+			LinkLabel linkLabel1 = LinkLabel1;
 			LinkLabel linkLabel2 = LinkLabel2;
-			Label label = noteLN1;
-			LinkLabel linkLabel3 = noteLN2;
-			Label label2 = statename;
-			Label label3 = stateother;
-			Label label4 = lettname;
-			Label label5 = lettromaji;
-			Form1_functions.changeletter(changeletter, ref linkLabel, ref linkLabel2, ref label, ref linkLabel3, ref label2, ref label3, ref label4, ref label5, ref nl2msgbox);
-			lettromaji = label5;
-			lettname = label4;
-			stateother = label3;
-			statename = label2;
-			noteLN2 = linkLabel3;
-			noteLN1 = label;
+			Label noteLine1 = noteLN1;
+			LinkLabel noteLine2 = noteLN2;
+			Label stateName = statename;
+			Label stateOther = stateother;
+			Label letterName = lettname;
+			Label letterRomaji = lettromaji;
+			Form1_functions.changeletter(letter, ref linkLabel1, ref linkLabel2, ref noteLine1, ref noteLine2, ref stateName, ref stateOther, ref letterName, ref letterRomaji, ref nl2msgbox);
+			lettromaji = letterRomaji;
+			lettname = letterName;
+			stateother = stateOther;
+			statename = stateName;
+			noteLN2 = noteLine2;
+			noteLN1 = noteLine1;
 			LinkLabel2 = linkLabel2;
-			LinkLabel1 = linkLabel;
+			LinkLabel1 = linkLabel1;
 		}
 
 		private void LinkLabel3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -73,13 +73,12 @@ namespace japwrite
 		private void textmenu_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
 		{
 			i = 0;
-			int num = checked(textmenu.Items.Count - 2);
-			while (i <= num)
+			int lastIndex = checked(textmenu.Items.Count - 2);
+			while (i <= lastIndex)
 			{
 				if (Operators.CompareString(e.ClickedItem.Text, textmenu.Items[i].Text, false) == 0)
 				{
-					string text = WordsUsed[checked(i + 1)];
-					TextBox1.Text = text;
+					TextBox1.Text = WordsUsed[checked(i + 1)];
 				}
 				i = checked(i + 1);
 			}
@@ -100,9 +99,9 @@ namespace japwrite
 				if (Strings.Len(TextBox1.SelectedText) > 0)
 				{
 					int selectionStart = TextBox1.SelectionStart;
-					int num = checked(TextBox1.SelectionStart + TextBox1.SelectionLength);
+					int selectionEnd = checked(TextBox1.SelectionStart + TextBox1.SelectionLength);
 					string left = Strings.Left(TextBox1.Text, selectionStart);
-					string right = Strings.Right(TextBox1.Text, checked(Strings.Len(TextBox1.Text) - num));
+					string right = Strings.Right(TextBox1.Text, checked(Strings.Len(TextBox1.Text) - selectionEnd));
 					TextBox1.Text = left + Form1_functions.Changecharacters(TextBox1.SelectedText, 2) + right;
 				}
 				else
@@ -114,11 +113,11 @@ namespace japwrite
 			{
 				if (Strings.Len(TextBox1.SelectedText) > 0)
 				{
-					int selectionStart2 = TextBox1.SelectionStart;
-					int num2 = checked(TextBox1.SelectionStart + TextBox1.SelectionLength);
-					string left2 = Strings.Left(TextBox1.Text, selectionStart2);
-					string right2 = Strings.Right(TextBox1.Text, checked(Strings.Len(TextBox1.Text) - num2));
-					TextBox1.Text = left2 + Form1_functions.Changecharacters(TextBox1.SelectedText, 1) + right2;
+					int selectionStart = TextBox1.SelectionStart;
+					int selectionEnd = checked(TextBox1.SelectionStart + TextBox1.SelectionLength);
+					string left = Strings.Left(TextBox1.Text, selectionStart);
+					string right = Strings.Right(TextBox1.Text, checked(Strings.Len(TextBox1.Text) - selectionEnd));
+					TextBox1.Text = left + Form1_functions.Changecharacters(TextBox1.SelectedText, 1) + right;
 				}
 				else
 				{
@@ -129,11 +128,11 @@ namespace japwrite
 			{
 				if (Strings.Len(TextBox1.SelectedText) > 0)
 				{
-					int selectionStart3 = TextBox1.SelectionStart;
-					int num3 = checked(TextBox1.SelectionStart + TextBox1.SelectionLength);
-					string left3 = Strings.Left(TextBox1.Text, selectionStart3);
-					string right3 = Strings.Right(TextBox1.Text, checked(Strings.Len(TextBox1.Text) - num3));
-					TextBox1.Text = left3 + Form1_functions.Changecharacters(TextBox1.SelectedText, 0) + right3;
+					int selectionStart = TextBox1.SelectionStart;
+					int selectionEnd = checked(TextBox1.SelectionStart + TextBox1.SelectionLength);
+					string left = Strings.Left(TextBox1.Text, selectionStart);
+					string right = Strings.Right(TextBox1.Text, checked(Strings.Len(TextBox1.Text) - selectionEnd));
+					TextBox1.Text = left + Form1_functions.Changecharacters(TextBox1.SelectedText, 0) + right;
 				}
 				else
 				{
@@ -144,11 +143,11 @@ namespace japwrite
 			{
 				if (Strings.Len(TextBox1.SelectedText) > 0)
 				{
-					int selectionStart4 = TextBox1.SelectionStart;
-					int num4 = checked(TextBox1.SelectionStart + TextBox1.SelectionLength);
-					string left4 = Strings.Left(TextBox1.Text, selectionStart4);
-					string right4 = Strings.Right(TextBox1.Text, checked(Strings.Len(TextBox1.Text) - num4));
-					TextBox1.Text = left4 + Form1_functions.ChangeFromRomaji(TextBox1.SelectedText, true) + right4;
+					int selectionStart = TextBox1.SelectionStart;
+					int selectionEnd = checked(TextBox1.SelectionStart + TextBox1.SelectionLength);
+					string left = Strings.Left(TextBox1.Text, selectionStart);
+					string right = Strings.Right(TextBox1.Text, checked(Strings.Len(TextBox1.Text) - selectionEnd));
+					TextBox1.Text = left + Form1_functions.ChangeFromRomaji(TextBox1.SelectedText, true) + right;
 				}
 				else
 				{
@@ -161,11 +160,11 @@ namespace japwrite
 			}
 			if (Strings.Len(TextBox1.SelectedText) > 0)
 			{
-				int selectionStart5 = TextBox1.SelectionStart;
-				int num5 = checked(TextBox1.SelectionStart + TextBox1.SelectionLength);
-				string left5 = Strings.Left(TextBox1.Text, selectionStart5);
-				string right5 = Strings.Right(TextBox1.Text, checked(Strings.Len(TextBox1.Text) - num5));
-				TextBox1.Text = left5 + Form1_functions.ChangeFromRomaji(TextBox1.SelectedText, false) + right5;
+				int selectionStart = TextBox1.SelectionStart;
+				int selectionEnd = checked(TextBox1.SelectionStart + TextBox1.SelectionLength);
+				string left = Strings.Left(TextBox1.Text, selectionStart);
+				string right = Strings.Right(TextBox1.Text, checked(Strings.Len(TextBox1.Text) - selectionEnd));
+				TextBox1.Text = left + Form1_functions.ChangeFromRomaji(TextBox1.SelectedText, false) + right;
 			}
 			else
 			{
