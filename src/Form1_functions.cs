@@ -35,22 +35,13 @@ namespace japwrite
 
 		public static string Changecharacters(string a, int g = 2)
 		{
-			string result;
 			string text = "";
-			int startIndex = 0;
 			int lastIndex = a.Length - 1;
-			int i = startIndex;
-			while (true)
+			int i = 0;
+			while (i <= lastIndex)
 			{
-				int current = i;
-				int limit = lastIndex;
-				if (current > limit)
-				{
-					break;
-				}
-				char ch = a[i];
+				char kana = a[i];
 				int step = 0;
-				char kana = ch;
 				if (kana == 'あ' || kana == 'ア')
 				{
 					returnedchange(ref text, 'あ', 'ア', "a", g);
@@ -764,12 +755,11 @@ namespace japwrite
 				}
 				else
 				{
-					text += Conversions.ToString(ch);
+					text += Conversions.ToString(kana);
 				}
 				i++;
 			}
-			result = text;
-			return result;
+			return text;
 		}
 
 		public static void returnedchange(ref string a, char bh, char bk, string br, int g)
@@ -790,20 +780,12 @@ namespace japwrite
 
 		public static string ChangeFromRomaji(string a, bool Changeto = true)
 		{
-			string result;
 			a = Strings.LCase(a);
 			string text = "";
-			int startIndex = 0;
 			int lastIndex = a.Length - 1;
-			int i = startIndex;
-			while (true)
+			int i = 0;
+			while (i <= lastIndex)
 			{
-				int current = i;
-				int limit = lastIndex;
-				if (current > limit)
-				{
-					break;
-				}
 				char ch = a[i];
 				switch (Strings.LCase(ch))
 				{
@@ -2010,13 +1992,11 @@ namespace japwrite
 				}
 				i++;
 			}
-			result = text;
-			return result;
+			return text;
 		}
 
 		public static string returnedRchanged(ref string a, string bh, string bk, bool g)
 		{
-			string result;
 			if (g)
 			{
 				a += bh;
@@ -2025,8 +2005,7 @@ namespace japwrite
 			{
 				a += bk;
 			}
-			result = null;
-			return result;
+			return null;
 		}
 
 		// Make Japanese buttons!!
