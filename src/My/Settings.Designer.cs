@@ -8,8 +8,6 @@ using System.ComponentModel.Design;
 using System.Configuration;
 using System.Diagnostics;
 using System.Drawing;
-using System.Runtime.CompilerServices;
-using System.Threading;
 
 namespace japwrite.My
 {
@@ -21,7 +19,7 @@ namespace japwrite.My
 
 		private static MySettings defaultInstance = (MySettings)ApplicationSettingsBase.Synchronized(new MySettings());
 
-		private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+		private static object addedHandlerLockObject = new object();
 
 		public static MySettings Default
 		{
@@ -29,20 +27,13 @@ namespace japwrite.My
 			{
 				if (!addedHandler)
 				{
-					object obj = addedHandlerLockObject;
-					ObjectFlowControl.CheckForSyncLockOnValueType(obj);
-					Monitor.Enter(obj);
-					try
+					lock (addedHandlerLockObject)
 					{
 						if (!addedHandler)
 						{
 							MyProject.Application.Shutdown += AutoSaveSettings;
 							addedHandler = true;
 						}
-					}
-					finally
-					{
-						Monitor.Exit(obj);
 					}
 				}
 				return defaultInstance;

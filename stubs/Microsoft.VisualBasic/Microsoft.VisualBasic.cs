@@ -149,17 +149,6 @@ namespace Microsoft.VisualBasic.CompilerServices
 		}
 	}
 
-	public sealed class ObjectFlowControl
-	{
-		public static void CheckForSyncLockOnValueType(object Expression)
-		{
-			if (Expression != null && Expression.GetType().IsValueType)
-			{
-				throw new ArgumentException("SyncLock operand cannot be of a value type.");
-			}
-		}
-	}
-
 	public sealed class NewLateBinding
 	{
 		// Reads the property MemberName of Instance, whatever its case; Arguments that the

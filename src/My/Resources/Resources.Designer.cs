@@ -6,7 +6,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
 using System.Resources;
-using System.Runtime.CompilerServices;
 
 namespace japwrite.My.Resources
 {
@@ -27,8 +26,7 @@ namespace japwrite.My.Resources
 			{
 				if (object.ReferenceEquals(resourceMan, null))
 				{
-					ResourceManager resourceManager = new ResourceManager("japwrite.Resources", typeof(Resources).Assembly);
-					resourceMan = resourceManager;
+					resourceMan = new ResourceManager("japwrite.Resources", typeof(Resources).Assembly);
 				}
 				return resourceMan;
 			}
@@ -51,8 +49,7 @@ namespace japwrite.My.Resources
 		{
 			get
 			{
-				object @object = RuntimeHelpers.GetObjectValue(ResourceManager.GetObject("FenvelorLogoD2", resourceCulture));
-				return (Bitmap)@object;
+				return (Bitmap)ResourceManager.GetObject("FenvelorLogoD2", resourceCulture);
 			}
 		}
 
@@ -60,8 +57,7 @@ namespace japwrite.My.Resources
 		{
 			get
 			{
-				object @object = RuntimeHelpers.GetObjectValue(ResourceManager.GetObject("JapWrite8Icon", resourceCulture));
-				return (Bitmap)@object;
+				return (Bitmap)ResourceManager.GetObject("JapWrite8Icon", resourceCulture);
 			}
 		}
 
@@ -69,8 +65,7 @@ namespace japwrite.My.Resources
 		{
 			get
 			{
-				object @object = RuntimeHelpers.GetObjectValue(ResourceManager.GetObject("splashScreen8", resourceCulture));
-				return (Bitmap)@object;
+				return (Bitmap)ResourceManager.GetObject("splashScreen8", resourceCulture);
 			}
 		}
 	}
