@@ -8,7 +8,7 @@ namespace japwrite
             #region Components
 
             components = new System.ComponentModel.Container();
-            System.Windows.Forms.ToolStripMenuItem tsmi;
+            System.Windows.Forms.ToolStripMenuItem ClrAllItem;
             var resources = new global::System.ComponentModel.ComponentResourceManager(typeof(Form1));
             MenuToolArray = new System.Windows.Forms.ToolStripMenuItem();
             PasteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -118,7 +118,7 @@ namespace japwrite
             Handakuten = new System.Windows.Forms.LinkLabel();
             stateMAX = new System.Windows.Forms.Label();
             LearnFormTimer = new System.Windows.Forms.Timer(components);
-            tsmi = new System.Windows.Forms.ToolStripMenuItem();
+            ClrAllItem = new System.Windows.Forms.ToolStripMenuItem();
             #endregion
 
             this.textmenu.SuspendLayout();
@@ -132,13 +132,13 @@ namespace japwrite
             // 
             // ClrAllItem
             // 
-            tsmi.Name = "ClrAllItem";
-            tsmi.Size = new System.Drawing.Size(118, 22);
-            tsmi.Text = "Clear All";
+            ClrAllItem.Name = "ClrAllItem";
+            ClrAllItem.Size = new System.Drawing.Size(118, 22);
+            ClrAllItem.Text = "Clear All";
             // 
             // MenuToolArray
             // 
-            MenuToolArray.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { tsmi, PasteToolStripMenuItem });
+            MenuToolArray.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { ClrAllItem, PasteToolStripMenuItem });
             MenuToolArray.Name = "MenuToolArray";
             MenuToolArray.Size = new System.Drawing.Size(111, 22);
             MenuToolArray.Text = "TOOLS";
